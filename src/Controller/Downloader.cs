@@ -80,8 +80,13 @@ namespace CalipsoBazar.Controller
         /// </summary>
         public void downloadListNotNative(string List, string aditionalArg, string DownloadPath, NotifyIcon notifyIcon)
         {
-            form1.Visible = false;
-            notifyIcon.Visible = true;
+            // This runs on a thread of its own, so the window and the tray icon are changed on the
+            // form's thread.
+            form1.Invoke(new Action(() =>
+            {
+                form1.Visible = false;
+                notifyIcon.Visible = true;
+            }));
 
             string[] lines = System.IO.File.ReadAllLines(List);
 
@@ -113,7 +118,7 @@ namespace CalipsoBazar.Controller
             Tools.showMessage(form1, "The Download List was Cleared\nWork Done");
 
             //Cleaning up the trashes
-            notifyIcon.Dispose();
+            form1.Invoke(new Action(notifyIcon.Dispose));
             Process.GetCurrentProcess().Kill();
         }
 
