@@ -85,8 +85,8 @@ namespace CalipsoBazar.Controller
         }
 
         /// <summary>
-        /// OutputPath is not used; the joined file is written into the input folder and named after
-        /// the first file, e.g. "a.mp4" gives "a-joined.mp4".
+        /// The joined file is written into the output folder and named after the first file, e.g.
+        /// "a.mp4" gives "a-joined.mp4".
         /// </summary>
         public void Join (string InputPath, string OutputPath)
         {
@@ -128,7 +128,7 @@ namespace CalipsoBazar.Controller
             string aditionalArgs = string.Format(
                             "-f concat -safe 0 -i \"{0}\" -c copy \"{1}\" ",
                             string.Format(@"{0}\list.txt", InputPath),
-                            string.Format(@"{0}\{1}-joined.mp4", InputPath, Path.GetFileNameWithoutExtension(files[0]))
+                            string.Format(@"{0}\{1}-joined.mp4", OutputPath, Path.GetFileNameWithoutExtension(files[0]))
                         );            
 
             // Stream copy needs every input to share codecs and parameters, or the concat output

@@ -39,9 +39,7 @@ namespace CalipsoBazar.Controller
 
         public void Launch()
         {
-            // This path is relative, so it resolves against the working directory rather than the
-            // application folder.
-            Tools.Execute(@"libraries\mpv.exe", "", true);
+            Tools.Execute(Tools.AppPath(@"libraries\mpv.exe"), "", true);
         }
 
         public void Version()
