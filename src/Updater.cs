@@ -19,7 +19,7 @@ namespace CalipsoBazar
                     {
                         // The version file is written to the working directory, then read and
                         // deleted.
-                        wcUpdate.DownloadFile("https://updates.example/CalipsoBazar/master/Update/version.txt", "serverversion.txt");
+                        wcUpdate.DownloadFile(Properties.Settings.Default.VersionFileUrl, "serverversion.txt");
                     }
 
                     curVersion = new Version(System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString());
@@ -71,7 +71,7 @@ namespace CalipsoBazar
             try
             {
                 using (var client = new WebClient())
-                using (client.OpenRead("http://www.google.com"))
+                using (client.OpenRead(Properties.Settings.Default.ConnectionCheckUrl))
                     return true;
             }
             catch

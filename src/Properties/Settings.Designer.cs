@@ -12,5 +12,27 @@ namespace CalipsoBazar.Properties
                 return defaultInstance;
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://www.google.com")]
+        public string ConnectionCheckUrl
+        {
+            get
+            {
+                return ((string)(this["ConnectionCheckUrl"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://updates.example/CalipsoBazar/master/Update/version.txt")]
+        public string VersionFileUrl
+        {
+            get
+            {
+                return ((string)(this["VersionFileUrl"]));
+            }
+        }
     }
 }
