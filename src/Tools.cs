@@ -150,9 +150,7 @@ namespace CalipsoBazar
 
             // Write text
             using (StreamWriter sw = new StreamWriter(txtPath)) {
-                // The text goes through string.Format as a format string, so a lone brace such as
-                // "{" or "}" makes it throw FormatException.
-                sw.Write(string.Format(text));
+                sw.Write(text);
             }
         }
     }

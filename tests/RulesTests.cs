@@ -36,6 +36,16 @@ namespace CalipsoBazar.Tests
             Assert.Equal("2 Videos", new Downloader().checkListQuantityOfLinks());
         }
 
+        [Fact]
+        public void TextIsWrittenAsItIsWithItsBraces()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Tools.writeOneLineTextFile(file, "{0} }{");
+
+            Assert.Equal("{0} }{", File.ReadAllText(file));
+            File.Delete(file);
+        }
+
         [Theory]
         [InlineData(0, "")]
         [InlineData(1, "--ytdl-format=22")]
