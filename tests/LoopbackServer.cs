@@ -1,7 +1,6 @@
 using System;
 using System.Net;
 using System.Net.Sockets;
-using System.Threading;
 
 namespace CalipsoBazar.Tests
 {
@@ -15,24 +14,26 @@ namespace CalipsoBazar.Tests
         {
             listener.Prefixes.Add(Url);
             listener.Start();
-            new Thread(() =>
+            // Served from callbacks, not from a thread of its own: Mono aborts a thread still
+            // waiting in GetContext when the runner exits, and may crash doing so.
+            AsyncCallback serve = null;
+            serve = result =>
             {
-                while (listener.IsListening)
+                try
                 {
-                    try
-                    {
-                        HttpListenerContext context = listener.GetContext();
-                        context.Response.ContentType = "video/mp4";
-                        context.Response.ContentLength64 = body.Length;
-                        context.Response.OutputStream.Write(body, 0, body.Length);
-                        context.Response.Close();
-                    }
-                    catch (Exception)
-                    {
-                        // The listener was closed, or the client went away.
-                    }
+                    HttpListenerContext context = listener.EndGetContext(result);
+                    listener.BeginGetContext(serve, null);
+                    context.Response.ContentType = "video/mp4";
+                    context.Response.ContentLength64 = body.Length;
+                    context.Response.OutputStream.Write(body, 0, body.Length);
+                    context.Response.Close();
                 }
-            }) { IsBackground = true }.Start();
+                catch (Exception)
+                {
+                    // The listener was closed, or the client went away.
+                }
+            };
+            listener.BeginGetContext(serve, null);
         }
 
         public static int FreePort()
