@@ -62,6 +62,28 @@ namespace CalipsoBazar.Tests
         }
 
         [Fact]
+        public void JoinWritesTheClipsOfTheInputFolderAsOneIntoTheOutputFolder()
+        {
+            string input = Directory.CreateDirectory(Path.Combine(folder, "in")).FullName;
+            string output = Directory.CreateDirectory(Path.Combine(folder, "out")).FullName;
+            string clip = Path.Combine(input, "it's.mp4");
+            Process.Start("ffmpeg", "-nostdin -loglevel error -f lavfi -i testsrc=duration=2:size=64x48:rate=10 -pix_fmt yuv420p \"" + clip + "\"").WaitForExit();
+            File.Copy(clip, Path.Combine(input, "b.mp4"));
+
+            using (Process join = Process.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CalipsoBazar.Tests.exe"), "\"" + input + "\" \"" + output + "\""))
+            {
+                // The list file is deleted once ffmpeg has ended; then the process waits on "Work Done".
+                Stopwatch waited = Stopwatch.StartNew();
+                while ((Directory.GetFiles(output, "*-joined.mp4").Length == 0 || File.Exists(Path.Combine(input, "list.txt"))) && waited.Elapsed.TotalSeconds < 60) Thread.Sleep(200);
+                join.Kill();
+            }
+
+            string[] joined = Directory.GetFiles(output, "*-joined.mp4");
+            Assert.Single(joined);
+            Assert.True(new FileInfo(joined[0]).Length > new FileInfo(clip).Length * 3 / 2);
+        }
+
+        [Fact]
         public void WithoutSettingsTheFoldersAreTheDocumentsFolder()
         {
             using (frmMain form = shownForm())

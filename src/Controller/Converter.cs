@@ -118,7 +118,8 @@ namespace CalipsoBazar.Controller
                     // media; the extension test is case sensitive.
                     if (Path.GetExtension(files[i]) != ".txt")
                     {
-                        sw.WriteLine(string.Format("file '{0}'", fileName));
+                        // Inside a quoted entry, ffmpeg reads a quote of the name as '\''.
+                        sw.WriteLine(string.Format("file '{0}'", fileName.Replace("'", @"'\''")));
                     }
                 }
             }
