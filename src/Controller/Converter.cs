@@ -263,7 +263,9 @@ namespace CalipsoBazar.Controller
 
             // cmd /k keeps the console open so the version text stays readable until the user
             // closes it.
-            string aditionalArgs = string.Format(@"/k {0}\libraries\ffmpeg.exe -version", System.Windows.Forms.Application.StartupPath);
+            // The path is quoted as it may hold spaces; "call" comes before it because cmd drops the
+            // first and last quote of a line that starts with one.
+            string aditionalArgs = string.Format(@"/k call ""{0}\libraries\ffmpeg.exe"" -version", System.Windows.Forms.Application.StartupPath);
 
             Tools.Execute("cmd.exe", aditionalArgs, true);
 

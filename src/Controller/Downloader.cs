@@ -53,8 +53,10 @@ namespace CalipsoBazar.Controller
         /// </summary>
         public void Download(string link, string aditionalArg, string DownloadPath)
         {
+            // The path is quoted as it may hold spaces; "call" comes before it because cmd drops the
+            // first and last quote of a line that starts with one.
             string aditionalArgs = string.Format(
-                @"/k {0}\libraries\youtube-dl.exe {1} -o ""{2}"" ""{3}""",
+                @"/k call ""{0}\libraries\youtube-dl.exe"" {1} -o ""{2}"" ""{3}""",
                 Application.StartupPath,
                 aditionalArg,
                 DownloadPath + "/%(title)s.%(ext)s",
@@ -99,7 +101,7 @@ namespace CalipsoBazar.Controller
                     string paramLink = getLinkWithoutYoutubeListArguments(line);
 
                     string aditionalArgs = string.Format(
-                        @"/c {0}\libraries\youtube-dl.exe {1} -o ""{2}"" ""{3}""",
+                        @"/c call ""{0}\libraries\youtube-dl.exe"" {1} -o ""{2}"" ""{3}""",
                         Application.StartupPath,
                         aditionalArg,
                         DownloadPath + "/%(title)s.%(ext)s",
@@ -130,7 +132,7 @@ namespace CalipsoBazar.Controller
             form1.Hide();
 
             string aditionalArgs = string.Format(
-                @"/c {0}\libraries\youtube-dl.exe {1} -o ""{2}"" -a ""{3}"" ",
+                @"/c call ""{0}\libraries\youtube-dl.exe"" {1} -o ""{2}"" -a ""{3}"" ",
                 Application.StartupPath,
                 aditionalArg,
                 DownloadPath + "/%(title)s.%(ext)s",
@@ -169,7 +171,7 @@ namespace CalipsoBazar.Controller
         {
             form1.Hide();
 
-            string aditionalArgs = string.Format(@"/k {0}\libraries\youtube-dl.exe --version", System.Windows.Forms.Application.StartupPath);
+            string aditionalArgs = string.Format(@"/k call ""{0}\libraries\youtube-dl.exe"" --version", System.Windows.Forms.Application.StartupPath);
 
             Tools.Execute("cmd.exe", aditionalArgs, true);
 
@@ -180,7 +182,7 @@ namespace CalipsoBazar.Controller
         {
             form1.Hide();
 
-            string aditionalArgs = string.Format(@"/k {0}\libraries\youtube-dl.exe --update", System.Windows.Forms.Application.StartupPath);
+            string aditionalArgs = string.Format(@"/k call ""{0}\libraries\youtube-dl.exe"" --update", System.Windows.Forms.Application.StartupPath);
 
             Tools.Execute("cmd.exe", aditionalArgs, true);
 

@@ -46,7 +46,9 @@ namespace CalipsoBazar.Controller
         {
             form1.Hide();
 
-            string aditionalArgs = string.Format(@"/k {0}\libraries\mpv --version", System.Windows.Forms.Application.StartupPath);
+            // The path is quoted as it may hold spaces; "call" comes before it because cmd drops the
+            // first and last quote of a line that starts with one.
+            string aditionalArgs = string.Format(@"/k call ""{0}\libraries\mpv"" --version", System.Windows.Forms.Application.StartupPath);
 
             Tools.Execute("cmd.exe", aditionalArgs, true);
 
