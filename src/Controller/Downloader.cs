@@ -191,13 +191,15 @@ namespace CalipsoBazar.Controller
 
         public string getLinkWithoutYoutubeListArguments(string listLink)
         {
-            // Only links with "?list=" as the first query parameter are cut; a list parameter
-            // after "&" is kept.
+            // Only links with "?list=" as the first query parameter are cut, to the parameters
+            // after the list; a list parameter after "&" is kept.
             if (listLink.Contains("?list="))
             {
                 string[] listLinkSplit = listLink.Split('?');
 
                 listLink = listLinkSplit[0];
+                int nextParameter = listLinkSplit[1].IndexOf('&');
+                if (nextParameter >= 0) listLink += "?" + listLinkSplit[1].Substring(nextParameter + 1);
             }
             return listLink;
         }
