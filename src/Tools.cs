@@ -20,13 +20,14 @@ namespace CalipsoBazar
         // --------------------------------------------------------------------------
         public static void Execute(string executable, string arg, bool waitForExit)
         {
-            Process p = new Process();
-            p.StartInfo.FileName = executable;
-            p.StartInfo.Arguments = arg;
-            p.Start();
-            // When waiting, the calling thread blocks until the started program exits, which
-            // freezes the UI if called from a form.
-            if (waitForExit) p.WaitForExit();
+            using (Process p = new Process()) {
+                p.StartInfo.FileName = executable;
+                p.StartInfo.Arguments = arg;
+                p.Start();
+                // When waiting, the calling thread blocks until the started program exits, which
+                // freezes the UI if called from a form.
+                if (waitForExit) p.WaitForExit();
+            }
         }
         // Relative path
         // --------------------------------------------------------------------------
