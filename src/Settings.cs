@@ -53,14 +53,13 @@ namespace CalipsoBazar
         public Settings Load()
         {
             XmlSerializer deserializer = new XmlSerializer(typeof(Settings));
-            TextReader textReader = new StreamReader(filePath);
+            using (TextReader textReader = new StreamReader(filePath))
+            {
+                Settings returnObject = new Settings();
+                returnObject = (Settings)deserializer.Deserialize(textReader);
 
-            Settings returnObject = new Settings();
-            returnObject = (Settings)deserializer.Deserialize(textReader);
-
-            textReader.Close();
-
-            return returnObject;
+                return returnObject;
+            }
         }
     }
 }
