@@ -55,10 +55,7 @@ namespace CalipsoBazar
             XmlSerializer deserializer = new XmlSerializer(typeof(Settings));
             using (TextReader textReader = new StreamReader(filePath))
             {
-                Settings returnObject = new Settings();
-                returnObject = (Settings)deserializer.Deserialize(textReader);
-
-                return returnObject;
+                return (Settings)deserializer.Deserialize(textReader);
             }
         }
     }
