@@ -22,7 +22,7 @@ namespace CalipsoBazar
                         wcUpdate.DownloadFile(Properties.Settings.Default.VersionFileUrl, "serverversion.txt");
                     }
 
-                    curVersion = new Version(System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString());
+                    curVersion = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
                     newVersion = new Version(File.ReadAllText("serverversion.txt"));
 
                     System.IO.File.Delete("serverversion.txt");
