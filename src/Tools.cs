@@ -40,10 +40,9 @@ namespace CalipsoBazar
         // --------------------------------------------------------------------------
         public static void KillThisApp()
         {
-            Process CurrentProcessInfo = Process.GetCurrentProcess();
             // Kill ends the process at once, so FormClosing handlers, finally blocks and unflushed
             // writers do not run.
-            CurrentProcessInfo.Kill();
+            Process.GetCurrentProcess().Kill();
         }
 
 
