@@ -155,15 +155,15 @@ namespace CalipsoBazar.Controller
         /// All youtube-dl processes on the machine are killed, not only those this app started, and
         /// then this app exits.
         /// </summary>
-        public void KillYoutubeDl(NotifyIcon NotifyIcon)
+        public void KillYoutubeDl(NotifyIcon notifyIcon)
         {
-            Process[] pname = Process.GetProcessesByName("youtube-dl");
-            foreach (Process process in pname)
+            Process[] processes = Process.GetProcessesByName("youtube-dl");
+            foreach (Process process in processes)
             {
                 process.Kill();
             }
             //Cleaning up the trashes
-            NotifyIcon.Dispose();
+            notifyIcon.Dispose();
             Process.GetCurrentProcess().Kill();
         }
 
