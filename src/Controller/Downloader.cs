@@ -225,7 +225,7 @@ namespace CalipsoBazar.Controller
                 if (!string.IsNullOrEmpty(line)) count++;
             }
 
-            return string.Format("{0} Videos", count.ToString());
+            return string.Format("{0} Videos", count);
         }
     }
 
